@@ -8,9 +8,9 @@ namespace Retyped.Tests
 {
     public class BindingTests
     {
-        private static object Argument(MemberInfo member, string attribute)
+        private static object Argument(MemberInfo member, Type attribute)
         {
-            return member.GetCustomAttributesData().Single(a => a.AttributeType.Name == attribute + "Attribute").ConstructorArguments.Single().Value;
+            return member.GetCustomAttributesData().Single(a => a.AttributeType == attribute).ConstructorArguments.Single().Value;
         }
 
         private static void AssertLevels(Type type)
@@ -34,7 +34,7 @@ namespace Retyped.Tests
         public void ExportsLogger()
         {
             var field = typeof(heroku_logger).GetField("LoggerInstance");
-            Assert.Equal("Logger", Argument(field, "Name"));
+            Assert.Equal("Logger", Argument(field, typeof(NameAttribute)));
             Assert.Equal(typeof(heroku_logger.Logger), field.FieldType);
             AssertLevels(typeof(heroku_logger.Logger));
         }
@@ -44,9 +44,9 @@ namespace Retyped.Tests
         {
             var create = typeof(heroku_logger.Logger).GetMethod("New");
             var config = typeof(heroku_logger.LoggerConfig);
-            Assert.Equal("new {this}({0})", Argument(create, "Template"));
+            Assert.Equal("new {this}({0})", Argument(create, typeof(TemplateAttribute)));
             Assert.Equal(config, create.ReturnType);
-            Assert.Equal("Logger", Argument(config, "StaticInterface"));
+            Assert.Equal("Logger", Argument(config, typeof(StaticInterfaceAttribute)));
             Assert.NotNull(config.GetConstructor(new[] { config }));
             Assert.Equal(typeof(string), config.GetProperty("level").PropertyType);
             foreach (var option in new[] { "color", "readable", "prefix" })
